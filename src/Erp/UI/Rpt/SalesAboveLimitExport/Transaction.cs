@@ -3,9 +3,7 @@ using System.Data;
 
 using Ice.Core;
 using Ice.Lib;
-using Ice.Lib.Customization;
 using Ice.Lib.Framework;
-using Ice.Lib.ExtendedProps;
 using Erp.Adapters;
 
 namespace Erp.UI.Rpt.SalesAboveLimitExport
