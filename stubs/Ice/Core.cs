@@ -31,6 +31,7 @@ namespace Ice.Bpm.Context
 
 namespace Ice.Common
 {
+  [Serializable]
   public class BusinessObjectException : Exception
   {
     public BusinessObjectException(string message)

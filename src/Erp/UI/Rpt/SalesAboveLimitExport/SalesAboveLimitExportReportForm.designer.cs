@@ -74,7 +74,7 @@ namespace Erp.UI.Rpt.SalesAboveLimitExport
             }
 
             trans.exportMode = "Excel";
-            if (LaunchFormOpts != null)
+            if (LaunchFormOpts?.ValueIn != null)
 			        {
 			            System.Data.DataRow dr = (System.Data.DataRow)LaunchFormOpts.ValueIn;
 				      for (int ictr = 0; ictr < dr.Table.Columns.Count - 1; ictr++)
