@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Data;
 using System.IO;
 using System.Linq;
@@ -21,8 +22,11 @@ internal class TestLaunch : Launch
 
   public DataRowView Parameters => this.Trans.ReportParmsView.dataView[0];
 
+  public static IEnumerable<T> All<T>(Control parent)
+    where T : Control => parent.Controls.Cast<Control>().SelectMany(control => (control is T found ? new[] { found } : new T[0]).Concat(All<T>(control)));
+
   public static T Find<T>(Control parent)
-    where T : Control => parent.Controls.Cast<Control>().Select(control => control as T ?? Find<T>(control)).FirstOrDefault(found => found != null);
+    where T : Control => All<T>(parent).First();
 }
 
 public class FormTests : IDisposable
