@@ -11,18 +11,8 @@ using Ice.UI.FormFunctions;
 using Xunit;
 
 /// <summary>What a user does on the form: tools, buttons, the schedule and the save dialog.</summary>
-public class ActionTests : IDisposable
+public class ActionTests : LaunchTest
 {
-  private readonly string store = Path.Combine(Path.GetTempPath(), Guid.NewGuid() + ".xml");
-  private readonly TestLaunch launch;
-
-  public ActionTests()
-  {
-    this.launch = new TestLaunch(this.store);
-  }
-
-  public void Dispose() => Application.OpenForms.Cast<Form>().ToList().ForEach(form => form.Close());
-
   private static IEnumerable<ToolStripItem> Items(ToolStripItemCollection items) => items.Cast<ToolStripItem>().SelectMany(item => new[] { item }.Concat(item is ToolStripMenuItem menu ? Items(menu.DropDownItems) : new ToolStripItem[0]));
 
   private static void ClickTool(Form form, string caption) => TestLaunch.All<ToolStrip>(form).SelectMany(strip => Items(strip.Items)).First(item => item.Text == caption).PerformClick();

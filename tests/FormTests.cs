@@ -1,46 +1,10 @@
-using System;
-using System.Collections.Generic;
 using System.Data;
-using System.IO;
-using System.Linq;
-using System.Windows.Forms;
 using Erp.UI.Rpt.SalesAboveLimitExport;
-using Ice.Core;
-using Ice.Lib.App;
 using Ice.Lib.Framework;
 using Xunit;
 
-/// <summary>Launch as the host runs it, with the transaction it made in view.</summary>
-internal class TestLaunch : Launch
+public class FormTests : LaunchTest
 {
-  public TestLaunch(string store)
-  {
-    this.Session = new Session("tester", store);
-  }
-
-  public Transaction Trans => (Transaction) this.lTrans;
-
-  public DataRowView Parameters => this.Trans.ReportParmsView.dataView[0];
-
-  public static IEnumerable<T> All<T>(Control parent)
-    where T : Control => parent.Controls.Cast<Control>().SelectMany(control => (control is T found ? new[] { found } : new T[0]).Concat(All<T>(control)));
-
-  public static T Find<T>(Control parent)
-    where T : Control => All<T>(parent).First();
-}
-
-public class FormTests : IDisposable
-{
-  private readonly string store = Path.Combine(Path.GetTempPath(), Guid.NewGuid() + ".xml");
-  private readonly TestLaunch launch;
-
-  public FormTests()
-  {
-    this.launch = new TestLaunch(this.store);
-  }
-
-  public void Dispose() => Application.OpenForms.Cast<Form>().ToList().ForEach(form => form.Close());
-
   [Fact]
   public void The_form_opens_for_export_to_Excel()
   {
@@ -50,7 +14,7 @@ public class FormTests : IDisposable
     Assert.True(TestLaunch.Find<ExcelPanel>(form).Visible);
     Assert.False(TestLaunch.Find<FilePanel>(form).Visible);
     Assert.Equal("EXCEL", this.launch.Parameters["FormatFile"]);
-    Assert.Equal(1, this.launch.Trans.ReportParmsView.dataView.Count);
+    Assert.Single(this.launch.Trans.ReportParmsView.dataView);
   }
 
   [Fact]

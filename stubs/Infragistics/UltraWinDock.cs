@@ -15,7 +15,7 @@ namespace Infragistics.Win.UltraWinDock
 
   public enum ChildPaneStyle { TabGroup }
 
-  public enum Location { Top, Bottom }
+  public enum Location { Bottom }
 
   public enum DockAreaLayoutStyle { FillContainer }
 
@@ -65,7 +65,20 @@ namespace Infragistics.Win.UltraWinDock
           pane.Control.Parent.Dock = DockStyle.Fill;
           pane.Control.Parent.Visible = pane == shown;
         }
+        if (panes.Count > 1)
+          this.ShowTabs(panes, shown);
       }
+    }
+
+    /// <summary>A tab group shows a tab for each pane left open, at the bottom of its docking area.</summary>
+    private void ShowTabs(List<DockableControlPane> panes, DockableControlPane shown)
+    {
+      Control dockingArea = shown.Control.Parent.Parent;
+      ToolStrip tabs = dockingArea.Controls.OfType<ToolStrip>().FirstOrDefault() ?? new ToolStrip { Dock = DockStyle.Bottom, GripStyle = ToolStripGripStyle.Hidden };
+      tabs.Items.Clear();
+      foreach (DockableControlPane pane in panes.Where(pane => !pane.Closed))
+        tabs.Items.Add(new ToolStripButton(pane.Text) { Checked = pane == shown });
+      dockingArea.Controls.Add(tabs);
     }
   }
 
