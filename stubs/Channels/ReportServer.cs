@@ -48,62 +48,68 @@ namespace Epicor.ServiceModel.Channels
       DataSet ds = args.OfType<DataSet>().FirstOrDefault();
       object result = null;
       DataRow stored;
-      switch (method.Name)
+      try
       {
-        case "GetNewParameters":
-          ds = (DataSet) Activator.CreateInstance(method.ReturnType);
-          ParamTable(ds).Rows.Add(ParamTable(ds).NewRow());
-          result = ds;
-          break;
-        case "RunDirect":
-          int runNum = this.Next("Run", "RunNum", "Service", service);
-          this.store.Tables["Run"].Rows.Add(service, runNum, ParamRow(ds)["AutoAction"], Pack(ds));
-          call += " -> run " + runNum;
-          break;
-        case "SubmitToAgent":
-          int agentTaskNum = this.Next("AgentTask", "AgentTaskNum", "AgentID", args[1]);
-          this.store.Tables["AgentTask"].Rows.Add(args[1], args[2], agentTaskNum, Pack(ds, "AgentID", args[1], "AgentSchedNum", args[2], "AgentTaskNum", agentTaskNum));
-          call += " -> task " + agentTaskNum;
-          break;
-        case "GetParamsFromAgent":
-          stored = this.Find("AgentTask", "AgentID", args[0], "AgentSchedNum", args[1], "AgentTaskNum", args[2]) ?? throw new BusinessObjectException("Task " + args[2] + " of " + args[0] + " not found");
-          result = Activator.CreateInstance(method.ReturnType);
-          Unpack(stored, (DataSet) result);
-          break;
-        case "SaveDefaults":
-          this.RemoveRows("Defaults", "UserID", userID, "Service", service, "ParamSetID", "");
-          this.store.Tables["Defaults"].Rows.Add(userID, service, "", Pack(ds));
-          break;
-        case "GetDefaults":
-          stored = this.Find("Defaults", "UserID", userID, "Service", service, "ParamSetID", "");
-          if (stored != null)
+        switch (method.Name)
+        {
+          case "GetNewParameters":
+            ds = (DataSet) Activator.CreateInstance(method.ReturnType);
+            ParamTable(ds).Rows.Add(ParamTable(ds).NewRow());
+            result = ds;
+            break;
+          case "RunDirect":
+            int runNum = this.Next("Run", "RunNum", "Service", service);
+            this.store.Tables["Run"].Rows.Add(service, runNum, ParamRow(ds)["AutoAction"], Pack(ds));
+            call += " -> run " + runNum;
+            break;
+          case "SubmitToAgent":
+            int agentTaskNum = this.Next("AgentTask", "AgentTaskNum", "AgentID", args[1]);
+            this.store.Tables["AgentTask"].Rows.Add(args[1], args[2], agentTaskNum, Pack(ds, "AgentID", args[1], "AgentSchedNum", args[2], "AgentTaskNum", agentTaskNum));
+            call += " -> task " + agentTaskNum;
+            break;
+          case "GetParamsFromAgent":
+            stored = this.Find("AgentTask", "AgentID", args[0], "AgentSchedNum", args[1], "AgentTaskNum", args[2]) ?? throw new BusinessObjectException("Task " + args[2] + " of " + args[0] + " not found");
+            result = Activator.CreateInstance(method.ReturnType);
+            Unpack(stored, (DataSet) result);
+            break;
+          case "SaveDefaults":
+            this.RemoveRows("Defaults", "UserID", userID, "Service", service, "ParamSetID", "");
+            this.store.Tables["Defaults"].Rows.Add(userID, service, "", Pack(ds));
+            break;
+          case "GetDefaults":
+            stored = this.Find("Defaults", "UserID", userID, "Service", service, "ParamSetID", "");
+            if (stored != null)
+              Unpack(stored, ds);
+            break;
+          case "RemoveDefaults":
+            this.RemoveRows("Defaults", "UserID", userID, "Service", service, "ParamSetID", args[0]);
+            break;
+          case "SaveProcessTask":
+            string processID = ParamRow(ds)["ProcessID"] as string;
+            processID = string.IsNullOrEmpty(processID) ? (string) args[0] : processID;
+            int processTaskNum = this.Next("ProcessTask", "ProcessTaskNum", "ProcessID", processID);
+            this.store.Tables["ProcessTask"].Rows.Add(processID, processTaskNum, Pack(ds, "ProcessID", processID, "ProcessTaskNum", processTaskNum));
+            call += " -> process " + processID + " task " + processTaskNum;
+            break;
+          case "GetParamTaskDef":
+            stored = this.Find("ProcessTask", "ProcessID", ParamRow(ds)["ProcessID"], "ProcessTaskNum", ParamRow(ds)["ProcessTaskNum"]) ?? throw new BusinessObjectException("Process task " + ParamRow(ds)["ProcessTaskNum"] + " of " + ParamRow(ds)["ProcessID"] + " not found");
             Unpack(stored, ds);
-          break;
-        case "RemoveDefaults":
-          this.RemoveRows("Defaults", "UserID", userID, "Service", service, "ParamSetID", args[0]);
-          break;
-        case "SaveProcessTask":
-          string processID = ParamRow(ds)["ProcessID"] as string;
-          processID = string.IsNullOrEmpty(processID) ? (string) args[0] : processID;
-          int processTaskNum = this.Next("ProcessTask", "ProcessTaskNum", "ProcessID", processID);
-          this.store.Tables["ProcessTask"].Rows.Add(processID, processTaskNum, Pack(ds, "ProcessID", processID, "ProcessTaskNum", processTaskNum));
-          call += " -> process " + processID + " task " + processTaskNum;
-          break;
-        case "GetParamTaskDef":
-          stored = this.Find("ProcessTask", "ProcessID", ParamRow(ds)["ProcessID"], "ProcessTaskNum", ParamRow(ds)["ProcessTaskNum"]) ?? throw new BusinessObjectException("Process task " + ParamRow(ds)["ProcessTaskNum"] + " of " + ParamRow(ds)["ProcessID"] + " not found");
-          Unpack(stored, ds);
-          break;
-        case "GetRptArchiveList":
-          result = string.Join("~", this.Rows("Run", "Service", service).Select(run => run["RunNum"] + " " + run["AutoAction"]));
-          break;
-        case "GetTokenList":
-          result = string.Join("~", this.Rows("Token", "DataType", args[0]).Select(token => token["Token"]));
-          break;
-        default:
-          throw new NotSupportedException(method.Name);
+            break;
+          case "GetRptArchiveList":
+            result = string.Join("~", this.Rows("Run", "Service", service).Select(run => run["RunNum"] + " " + run["AutoAction"]));
+            break;
+          case "GetTokenList":
+            result = string.Join("~", this.Rows("Token", "DataType", args[0]).Select(token => token["Token"]));
+            break;
+          default:
+            throw new NotSupportedException(method.Name);
+        }
+        this.store.WriteXml(this.storePath);
       }
-      this.store.WriteXml(this.storePath);
-      Console.WriteLine("ReportServer: " + call);
+      finally
+      {
+        Console.WriteLine("ReportServer: " + call);
+      }
       return result;
     }
 
