@@ -25,23 +25,6 @@ public class ActionTests : LaunchTest
     typeof(ComboBox).GetMethod("OnSelectionChangeCommitted", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(schedule, new object[] { EventArgs.Empty });
   }
 
-  /// <summary>What the report server writes while the action runs.</summary>
-  private static string ServerLines(Action action)
-  {
-    StringWriter output = new StringWriter();
-    TextWriter console = Console.Out;
-    Console.SetOut(output);
-    try
-    {
-      action();
-    }
-    finally
-    {
-      Console.SetOut(console);
-    }
-    return output.ToString();
-  }
-
   private EpiBaseForm OpenFileMode(string fileName)
   {
     DataTable valueIn = new DataTable();
@@ -100,12 +83,12 @@ public class ActionTests : LaunchTest
   public void Generate_runs_Preview_for_Excel_and_Generate_for_a_file_with_the_forms_values()
   {
     EpiBaseForm excel = this.launch.OpenForm(null);
-    Assert.Contains("AutoAction=Preview", ServerLines(() => ClickTool(excel, "&Generate")));
+    Assert.Contains("AutoAction=Preview", TestLaunch.ServerLines(() => ClickTool(excel, "&Generate")));
     excel.Close();
 
     EpiBaseForm file = this.OpenFileMode("limits.csv");
     TestLaunch.Find<FilePanel>(file).txtOutputFileName.Text = "typed.csv";
-    string lines = ServerLines(() => ClickTool(file, "&Generate"));
+    string lines = TestLaunch.ServerLines(() => ClickTool(file, "&Generate"));
     Assert.Contains("RunDirect({FileName=typed.csv, FormatFile=, AgentSchedNum=0", lines);
     Assert.Contains("AutoAction=Generate", lines);
   }
@@ -115,7 +98,7 @@ public class ActionTests : LaunchTest
   {
     EpiBaseForm form = this.OpenFileMode("nightly.csv");
     ChooseSchedule(TestLaunch.Find<FilePanel>(form), 1);
-    Assert.Contains("SubmitToAgent({FileName=nightly.csv", ServerLines(() => ClickTool(form, "&Generate")));
+    Assert.Contains("SubmitToAgent({FileName=nightly.csv", TestLaunch.ServerLines(() => ClickTool(form, "&Generate")));
     form.Close();
 
     TestLaunch reopened = new TestLaunch(this.store);
@@ -147,7 +130,7 @@ public class ActionTests : LaunchTest
   public void A_process_task_saved_through_the_tool_reopens_the_form()
   {
     EpiBaseForm form = this.OpenFileMode("month.csv");
-    Assert.Contains("-> process Erp.UIRpt.LaborEdit task 1", ServerLines(() => ClickTool(form, "Save Process Task")));
+    Assert.Contains("-> process Erp.UIRpt.LaborEdit task 1", TestLaunch.ServerLines(() => ClickTool(form, "Save Process Task")));
     form.Close();
 
     TestLaunch reopened = new TestLaunch(this.store);

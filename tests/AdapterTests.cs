@@ -66,19 +66,9 @@ public class AdapterTests
     SalesAboveLimitExportAdapter adapter = this.Connect();
     adapter.ReportData.SalesAboveLimitExportParam.Rows[0]["FileName"] = "sales.csv";
     adapter.ReportData.SalesAboveLimitExportParam.Rows[0]["AutoAction"] = "Generate";
-    StringWriter output = new StringWriter();
-    TextWriter console = Console.Out;
-    Console.SetOut(output);
-    try
-    {
-      adapter.RunDirect();
-    }
-    finally
-    {
-      Console.SetOut(console);
-    }
 
-    Assert.Contains("RunDirect({FileName=sales.csv,", output.ToString());
+    Assert.Contains("RunDirect({FileName=sales.csv,", TestLaunch.ServerLines(() => adapter.RunDirect()));
+
     Assert.Equal("1 Generate", adapter.GetRptArchiveList());
     Assert.Equal("", adapter.GetSortByOptionList());
     Assert.Equal("Today~Yesterday~Tomorrow", adapter.GetTokenList("Date"));

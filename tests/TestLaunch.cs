@@ -20,6 +20,23 @@ public class TestLaunch : Launch
 
   public DataRowView Parameters => this.Trans.ReportParmsView.dataView[0];
 
+  /// <summary>What the report server writes while the action runs.</summary>
+  public static string ServerLines(Action action)
+  {
+    StringWriter output = new StringWriter();
+    TextWriter console = Console.Out;
+    Console.SetOut(output);
+    try
+    {
+      action();
+    }
+    finally
+    {
+      Console.SetOut(console);
+    }
+    return output.ToString();
+  }
+
   public static IEnumerable<T> All<T>(Control parent)
     where T : Control => parent.Controls.Cast<Control>().SelectMany(control => (control is T found ? new[] { found } : new T[0]).Concat(All<T>(control)));
 

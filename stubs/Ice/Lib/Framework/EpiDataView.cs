@@ -29,7 +29,7 @@ namespace Ice.Lib.Framework
     /// <summary>The current row: the first one, or -1 while the view has none.</summary>
     public int Row => this.dataView != null && this.dataView.Count > 0 ? 0 : -1;
 
-    public int Column { get; set; }
+    public int Column { get; }
 
     public void AddRowRule(RowRule rule) => this.rowRules.Add(rule);
 
@@ -91,19 +91,11 @@ namespace Ice.Lib.Framework
   {
     public EpiNotifyArgs(object sender, int row, int column)
     {
-      this.Sender = sender;
-      this.Row = row;
     }
 
     public EpiNotifyArgs(object sender, int row, EpiTransaction.NotifyType notifyType)
     {
-      this.Sender = sender;
-      this.Row = row;
     }
-
-    public object Sender { get; }
-
-    public int Row { get; }
   }
 
   /// <summary>Where the current row's column compares to the value, the rule's actions apply.</summary>

@@ -25,7 +25,6 @@ namespace Ice.Lib.Framework
   public class EpiTransaction : ILaunch, IDisposable
   {
     private readonly object sender;
-    private TransactionEvent currentEvent;
 
     public EpiTransaction(object Sender)
     {
@@ -62,7 +61,10 @@ namespace Ice.Lib.Framework
     {
     }
 
-    public void SetCurrentEvent(TransactionEvent transactionEvent) => this.currentEvent = transactionEvent;
+    /// <summary>Events matter to the host's customizations, which the stand-in has none of.</summary>
+    public void SetCurrentEvent(TransactionEvent transactionEvent)
+    {
+    }
 
     /// <summary>A report has no records to add or delete.</summary>
     public void GetNewRecord(string epiBinding)
