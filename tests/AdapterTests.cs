@@ -3,8 +3,6 @@ using System.IO;
 using Erp.Adapters;
 using Erp.UI.Rpt.SalesAboveLimitExport;
 using Ice.Bpm.Context;
-using Ice.Core;
-using Ice.Lib.App;
 using Xunit;
 
 [assembly: CollectionBehavior(DisableTestParallelization = true)]
@@ -14,9 +12,11 @@ public class AdapterTests
   private readonly string store = Path.Combine(Path.GetTempPath(), Guid.NewGuid() + ".xml");
 
   /// <summary>The adapter as Transaction creates it, for a launch signed in to the server.</summary>
+  private SalesAboveLimitExportAdapter NewAdapter() => new SalesAboveLimitExportAdapter(new Transaction(new TestLaunch(this.store)));
+
   private SalesAboveLimitExportAdapter Connect()
   {
-    SalesAboveLimitExportAdapter adapter = new SalesAboveLimitExportAdapter(new Transaction(new Launch { Session = new Session("tester", this.store) }));
+    SalesAboveLimitExportAdapter adapter = this.NewAdapter();
     adapter.BOConnect();
     adapter.GetNewParameters();
     return adapter;
@@ -35,7 +35,7 @@ public class AdapterTests
   [Fact]
   public void A_second_BOConnect_reuses_the_first_connection_and_its_context()
   {
-    SalesAboveLimitExportAdapter adapter = new SalesAboveLimitExportAdapter(new Transaction(new Launch { Session = new Session("tester", this.store) }));
+    SalesAboveLimitExportAdapter adapter = this.NewAdapter();
     adapter.BpmContext = new ContextDataSet();
     Assert.Null(adapter.BpmContext);
     adapter.BOConnect();
