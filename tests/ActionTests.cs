@@ -130,11 +130,11 @@ public class ActionTests : LaunchTest
   public void A_process_task_saved_through_the_tool_reopens_the_form()
   {
     EpiBaseForm form = this.OpenFileMode("month.csv");
-    Assert.Contains("-> process Erp.UIRpt.LaborEdit task 1", TestLaunch.ServerLines(() => ClickTool(form, "Save Process Task")));
+    Assert.Contains("-> process Erp.UIRpt.SalesAboveLimitExportReport task 1", TestLaunch.ServerLines(() => ClickTool(form, "Save Process Task")));
     form.Close();
 
     TestLaunch reopened = new TestLaunch(this.store);
-    reopened.OpenForm(new ProcessArgs { processID = "Erp.UIRpt.LaborEdit", taskNum = 1 });
+    reopened.OpenForm(new ProcessArgs { processID = "Erp.UIRpt.SalesAboveLimitExportReport", taskNum = 1 });
 
     Assert.Equal("month.csv", reopened.Parameters["FileName"]);
   }

@@ -75,7 +75,7 @@ public class AdapterTests
   }
 
   [Fact]
-  public void A_task_submitted_to_the_agent_comes_back_only_into_a_loaded_parameter_row()
+  public void A_task_submitted_to_the_agent_comes_back_into_an_empty_or_a_loaded_parameter_set()
   {
     SalesAboveLimitExportAdapter adapter = this.Connect();
     adapter.ReportData.SalesAboveLimitExportParam.Rows[0]["FileName"] = "nightly.csv";
@@ -84,7 +84,7 @@ public class AdapterTests
     adapter.clearData();
 
     adapter.GetParamsFromAgent("SystemTaskAgent", 1L, 2);
-    Assert.Equal(0, adapter.ReportData.SalesAboveLimitExportParam.Count);
+    Assert.Equal("nightly.csv", adapter.ReportData.SalesAboveLimitExportParam.Rows[0]["FileName"]);
 
     adapter.GetNewParameters();
     adapter.GetParamsFromAgent("SystemTaskAgent", 1L, 2);

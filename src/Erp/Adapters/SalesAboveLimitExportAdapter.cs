@@ -90,9 +90,9 @@ public class SalesAboveLimitExportAdapter : IReportAdapter
     try
     {
       SalesAboveLimitExportDataSet paramsFromAgent1 = this.reportBO.GetParamsFromAgent(agentID, angetSchedNum, agentTaskNum);
-      // The agent's parameters replace current data only when a parameter row is already loaded;
-      // with no rows nothing is merged.
-      if (this.reportData.SalesAboveLimitExportParam.Count > 0)
+      // The agent's parameters replace current data only when the agent returned a parameter row;
+      // with no rows the current data is kept.
+      if (paramsFromAgent1.SalesAboveLimitExportParam.Count > 0)
       {
         this.reportData.Clear();
         this.reportData.Merge(paramsFromAgent1, false, MissingSchemaAction.Ignore);
@@ -217,7 +217,7 @@ public class SalesAboveLimitExportAdapter : IReportAdapter
     bool flag = true;
     try
     {
-      this.reportBO.SaveProcessTask("Erp.UIRpt.LaborEdit", this.reportData);
+      this.reportBO.SaveProcessTask("Erp.UIRpt.SalesAboveLimitExportReport", this.reportData);
     }
     catch
     {
