@@ -45,7 +45,7 @@ public class SalesAboveLimitExportAdapter : IReportAdapter
     {
       // A sender that isn't an ILaunch, or has no session, cannot connect and raises
       // invalidSender.
-      if (this.sender != null && this.sender.GetType().GetInterface("ILaunch") != (System.Type) null && ((ILaunch) this.sender).Session != null)
+      if (this.sender != null && this.sender.GetType().GetInterface("ILaunch") != null && ((ILaunch) this.sender).Session != null)
       {
         Session session = (Session) ((ILaunch) this.sender).Session;
         this.reportBO = WCFServiceSupport.CreateImpl<SalesAboveLimitExportImpl>(session, ImplBase<SalesAboveLimitExportSvcContract>.UriPath);
@@ -89,13 +89,13 @@ public class SalesAboveLimitExportAdapter : IReportAdapter
     bool paramsFromAgent;
     try
     {
-      SalesAboveLimitExportDataSet paramsFromAgent1 = this.reportBO.GetParamsFromAgent(agentID, angetSchedNum, agentTaskNum);
+      SalesAboveLimitExportDataSet agentParams = this.reportBO.GetParamsFromAgent(agentID, angetSchedNum, agentTaskNum);
       // The agent's parameters replace current data only when the agent returned a parameter row;
       // with no rows the current data is kept.
-      if (paramsFromAgent1.SalesAboveLimitExportParam.Count > 0)
+      if (agentParams.SalesAboveLimitExportParam.Count > 0)
       {
         this.reportData.Clear();
-        this.reportData.Merge(paramsFromAgent1, false, MissingSchemaAction.Ignore);
+        this.reportData.Merge(agentParams, false, MissingSchemaAction.Ignore);
       }
       paramsFromAgent = true;
     }
@@ -259,17 +259,17 @@ public class SalesAboveLimitExportAdapter : IReportAdapter
   public ContextDataSet BpmContext
   {
     // Returns null before BOConnect, and setting the context before then is silently dropped.
-    get => this.reportBO != null ? ((ImplBase) this.reportBO).BpmContext : (ContextDataSet) null;
+    get => this.reportBO != null ? this.reportBO.BpmContext : null;
     set
     {
       if (this.reportBO == null)
         return;
-      ((ImplBase) this.reportBO).BpmContext = value;
+      this.reportBO.BpmContext = value;
     }
   }
 
   /// <summary>
   /// Exposes the same dataset instance, so changes through either property are shared.
   /// </summary>
-  public DataSet ReportDataSet => (DataSet) this.reportData;
+  public DataSet ReportDataSet => this.reportData;
 }
