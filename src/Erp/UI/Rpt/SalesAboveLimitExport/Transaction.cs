@@ -68,28 +68,28 @@ namespace Erp.UI.Rpt.SalesAboveLimitExport
 
             if (listTable.Columns.Count == 0)
             {
-                var col1 = new DataColumn();
-                col1.DataType = typeof(System.String);
-                col1.ColumnName = "FieldName";
-                col1.Caption = "FieldName";
-                col1.ReadOnly = false;
-                listTable.Columns.Add(col1);
+                var column = new DataColumn();
+                column.DataType = typeof(System.String);
+                column.ColumnName = "FieldName";
+                column.Caption = "FieldName";
+                column.ReadOnly = false;
+                listTable.Columns.Add(column);
 
-                col1 = new DataColumn();
-                col1.DataType = typeof(System.String);
-                col1.ColumnName = "Description";
-                col1.Caption = "Description";
-                col1.ReadOnly = false;
-                listTable.Columns.Add(col1);
+                column = new DataColumn();
+                column.DataType = typeof(System.String);
+                column.ColumnName = "Description";
+                column.Caption = "Description";
+                column.ReadOnly = false;
+                listTable.Columns.Add(column);
             }
 
             if (xlist.Length > 0)
             {
                 DataRow row;
 
-                var rowValueString = xlist.Split('~');
+                var rowValues = xlist.Split('~');
 
-                foreach (var rowValue in rowValueString)
+                foreach (var rowValue in rowValues)
                 {
                     if (rowValue.Length > 0)
                     {
@@ -106,12 +106,12 @@ namespace Erp.UI.Rpt.SalesAboveLimitExport
         {            
             // While AgentSchedNum is 0 the RecurringTask control stays disabled, which matches the
             // value cleared in ReportParms_ColumnChanged.
-            RowRule rule = new RowRule("AgentSchedNum", RuleCondition.Equals, (object)0);
+            RowRule rule = new RowRule("AgentSchedNum", RuleCondition.Equals, 0);
             rule.AddAction(RuleAction.AddControlSettings(this, "ReportParam.RecurringTask", SettingStyle.Disabled));
             ReportParmsView.AddRowRule(rule);
             // Once an agent task exists (AgentTaskNum above 0) its schedule can no longer be
             // changed from this form.
-            RowRule rule1 = new RowRule("AgentTaskNum", RuleCondition.GreaterThan, (object)0);
+            RowRule rule1 = new RowRule("AgentTaskNum", RuleCondition.GreaterThan, 0);
             rule1.AddAction(RuleAction.AddControlSettings(this, "ReportParam.AgentSchedNum", SettingStyle.Disabled));
             ReportParmsView.AddRowRule(rule1);            
         }
