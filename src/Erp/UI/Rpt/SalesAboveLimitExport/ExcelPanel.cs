@@ -49,7 +49,7 @@ namespace Erp.UI.Rpt.SalesAboveLimitExport
             if (disposing)
             {
                 try {} 
-                catch (System.Exception ex1) 
+                catch (System.Exception) 
                 { Ice.Lib.EpiMessageBox.Show(EpiString.GetString("EventDeregError")+this.Name); }
 
                 if (components != null) 
